@@ -1,7 +1,11 @@
 using System;
 using System.Globalization;
+using RalmeNo.Media.Resource.MediaCommon;
+using RalmeNo.Media.Resource.MediaCoreIndex;
+using RalmeNo.Media.Resource.MediaCoreIO;
 using RalmeNo.Media.Resource.MediaFullTextIndex;
 using RalmeNo.Media.Resource.MediaService;
+using RalmeNo.Media.Resource.MediaServiceApplicationModel;
 using RalmeNo.Media.Resource.MediaServiceEDiscoveryBackup;
 using RalmeNo.Media.Resource.MediaServiceGranularBackup;
 using RalmeNo.Media.Resource.MediaServiceRemotingService;
@@ -19,8 +23,12 @@ if (args.Length > 1)
     CultureInfo.CurrentUICulture = new CultureInfo(args[1]);
 }
 
+Console.WriteLine(MediaCommonResource.DefaultIocContainerManagerMediaServiceStatusTrackerManagerStartedMediaServerDetail, job);
+Console.WriteLine(MediaCoreIOResource.OutputDataListenerDataBlockCommittedUpload, job);
+Console.WriteLine(MediaCoreIndexResource.IndexCacheManagerUploadIndexBegin, job);
 Console.WriteLine(MediaFullTextIndexResource.FullTextIndexJobControlQueryIndexJobStatusCurrentStatus, job, "Running");
 Console.WriteLine(MediaServiceResource.MediaServiceRestartMediaServiceRestartMediaError, job);
+Console.WriteLine(MediaServiceApplicationModelResource.BrowserServiceBaseInternalBrowseBegin, job);
 Console.WriteLine(MediaServiceEDiscoveryBackupResource.EDiscoveryBackupExportServiceOpenBegin, job);
 Console.WriteLine(MediaServiceGranularBackupResource.GranularBackupServiceOpenJobStart, job);
 Console.WriteLine(MediaServiceRemotingServiceResource.DataCalculateServiceGetDirectorySizeInformation, 1024, job);

@@ -2,8 +2,12 @@ using System;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using RalmeNo.Media.Resource.MediaCommon;
+using RalmeNo.Media.Resource.MediaCoreIndex;
+using RalmeNo.Media.Resource.MediaCoreIO;
 using RalmeNo.Media.Resource.MediaFullTextIndex;
 using RalmeNo.Media.Resource.MediaService;
+using RalmeNo.Media.Resource.MediaServiceApplicationModel;
 using RalmeNo.Media.Resource.MediaServiceEDiscoveryBackup;
 using RalmeNo.Media.Resource.MediaServiceGranularBackup;
 using RalmeNo.Media.Resource.MediaServiceRemotingService;
@@ -18,8 +22,12 @@ namespace RalmeNo.Media.Resource.Tests
         private static readonly object[] Arguments = Enumerable.Range(0, 10).Select(i => (object)("value" + i)).ToArray();
 
         [Theory]
+        [InlineData(typeof(MediaCommonResource))]
+        [InlineData(typeof(MediaCoreIOResource))]
+        [InlineData(typeof(MediaCoreIndexResource))]
         [InlineData(typeof(MediaFullTextIndexResource))]
         [InlineData(typeof(MediaServiceResource))]
+        [InlineData(typeof(MediaServiceApplicationModelResource))]
         [InlineData(typeof(MediaServiceEDiscoveryBackupResource))]
         [InlineData(typeof(MediaServiceGranularBackupResource))]
         [InlineData(typeof(MediaServiceRemotingServiceResource))]
