@@ -6,6 +6,7 @@ using RalmeNo.Media.Resource.MediaCoreIO;
 using RalmeNo.Media.Resource.MediaFullTextIndex;
 using RalmeNo.Media.Resource.MediaService;
 using RalmeNo.Media.Resource.MediaServiceApplicationModel;
+using RalmeNo.Media.Resource.MediaServiceArchiverBackup;
 using RalmeNo.Media.Resource.MediaServiceEDiscoveryBackup;
 using RalmeNo.Media.Resource.MediaServiceGranularBackup;
 using RalmeNo.Media.Resource.MediaServiceRemotingService;
@@ -29,6 +30,7 @@ Console.WriteLine(MediaCoreIndexResource.IndexCacheManagerUploadIndexBegin, job)
 Console.WriteLine(MediaFullTextIndexResource.FullTextIndexJobControlQueryIndexJobStatusCurrentStatus, job, "Running");
 Console.WriteLine(MediaServiceResource.MediaServiceRestartMediaServiceRestartMediaError, job);
 Console.WriteLine(MediaServiceApplicationModelResource.BrowserServiceBaseInternalBrowseBegin, job);
+Console.WriteLine(MediaServiceArchiverBackupResource.ArchiverBackupDataCalculatorCalculateBegin, job);
 Console.WriteLine(MediaServiceEDiscoveryBackupResource.EDiscoveryBackupExportServiceOpenBegin, job);
 Console.WriteLine(MediaServiceGranularBackupResource.GranularBackupServiceOpenJobStart, job);
 Console.WriteLine(MediaServiceRemotingServiceResource.DataCalculateServiceGetDirectorySizeInformation, 1024, job);

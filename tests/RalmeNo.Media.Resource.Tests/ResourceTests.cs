@@ -8,6 +8,7 @@ using RalmeNo.Media.Resource.MediaCoreIO;
 using RalmeNo.Media.Resource.MediaFullTextIndex;
 using RalmeNo.Media.Resource.MediaService;
 using RalmeNo.Media.Resource.MediaServiceApplicationModel;
+using RalmeNo.Media.Resource.MediaServiceArchiverBackup;
 using RalmeNo.Media.Resource.MediaServiceEDiscoveryBackup;
 using RalmeNo.Media.Resource.MediaServiceGranularBackup;
 using RalmeNo.Media.Resource.MediaServiceRemotingService;
@@ -28,6 +29,7 @@ namespace RalmeNo.Media.Resource.Tests
         [InlineData(typeof(MediaFullTextIndexResource))]
         [InlineData(typeof(MediaServiceResource))]
         [InlineData(typeof(MediaServiceApplicationModelResource))]
+        [InlineData(typeof(MediaServiceArchiverBackupResource))]
         [InlineData(typeof(MediaServiceEDiscoveryBackupResource))]
         [InlineData(typeof(MediaServiceGranularBackupResource))]
         [InlineData(typeof(MediaServiceRemotingServiceResource))]
