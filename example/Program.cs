@@ -9,6 +9,7 @@ using RalmeNo.Media.Resource.MediaServiceApplicationModel;
 using RalmeNo.Media.Resource.MediaServiceArchiverBackup;
 using RalmeNo.Media.Resource.MediaServiceEDiscoveryBackup;
 using RalmeNo.Media.Resource.MediaServiceGranularBackup;
+using RalmeNo.Media.Resource.MediaServicePlatformBackup;
 using RalmeNo.Media.Resource.MediaServiceRemotingService;
 using RalmeNo.Media.Resource.MediaServiceSolutionCenter;
 using RalmeNo.Media.Resource.MediaServiceVaultBackup;
@@ -33,6 +34,7 @@ Console.WriteLine(MediaServiceApplicationModelResource.BrowserServiceBaseInterna
 Console.WriteLine(MediaServiceArchiverBackupResource.ArchiverBackupDataCalculatorCalculateBegin, job);
 Console.WriteLine(MediaServiceEDiscoveryBackupResource.EDiscoveryBackupExportServiceOpenBegin, job);
 Console.WriteLine(MediaServiceGranularBackupResource.GranularBackupServiceOpenJobStart, job);
+Console.WriteLine(MediaServicePlatformBackupResource.PlatformBackupServicePreBackupJobInfo, job);
 Console.WriteLine(MediaServiceRemotingServiceResource.DataCalculateServiceGetDirectorySizeInformation, 1024, job);
 Console.WriteLine(MediaServiceSolutionCenterResource.SolutionCenterDataRemoveServiceGenerateJobReportFinished, job, 1);
 Console.WriteLine(MediaServiceVaultBackupResource.VaultBackupServiceOpenEnd, job);

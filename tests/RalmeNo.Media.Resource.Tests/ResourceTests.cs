@@ -11,6 +11,7 @@ using RalmeNo.Media.Resource.MediaServiceApplicationModel;
 using RalmeNo.Media.Resource.MediaServiceArchiverBackup;
 using RalmeNo.Media.Resource.MediaServiceEDiscoveryBackup;
 using RalmeNo.Media.Resource.MediaServiceGranularBackup;
+using RalmeNo.Media.Resource.MediaServicePlatformBackup;
 using RalmeNo.Media.Resource.MediaServiceRemotingService;
 using RalmeNo.Media.Resource.MediaServiceSolutionCenter;
 using RalmeNo.Media.Resource.MediaServiceVaultBackup;
@@ -32,6 +33,7 @@ namespace RalmeNo.Media.Resource.Tests
         [InlineData(typeof(MediaServiceArchiverBackupResource))]
         [InlineData(typeof(MediaServiceEDiscoveryBackupResource))]
         [InlineData(typeof(MediaServiceGranularBackupResource))]
+        [InlineData(typeof(MediaServicePlatformBackupResource))]
         [InlineData(typeof(MediaServiceRemotingServiceResource))]
         [InlineData(typeof(MediaServiceSolutionCenterResource))]
         [InlineData(typeof(MediaServiceVaultBackupResource))]
